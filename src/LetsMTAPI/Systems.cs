@@ -1,0 +1,5 @@
+namespace PelteTor.MTProvider.LetsMTAPI {
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/PelteTor")]
+    public class Systems {
+    }
+}
